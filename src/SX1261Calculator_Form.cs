@@ -26,6 +26,15 @@ namespace SX1261_Calculator
 
         #endregion Fields
 
+        #region Properties
+
+        /// <summary>
+        /// True while LoRa is the chosen modem, false for GFSK.
+        /// </summary>
+        private bool IsLoRa => comboBoxModem.SelectedIndex == 0;
+
+        #endregion Properties
+
         #region Constructor
 
         /// <summary>
@@ -43,11 +52,6 @@ namespace SX1261_Calculator
         #endregion Constructor
 
         #region Methods
-
-        /// <summary>
-        /// True while LoRa is the chosen modem, false for GFSK.
-        /// </summary>
-        private bool IsLoRa => comboBoxModem.SelectedIndex == 0;
 
         /// <summary>
         /// Sets the frame fields, units, inputs and bandwidth list of the chosen modem.
