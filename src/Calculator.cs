@@ -137,9 +137,9 @@ namespace SX1261_Calculator
 
             _headerLength = calculLoRaHeaderLength();
 
-            // Preamble plus the fixed 8 symbols plus payload symbols; these are symbol counts,
-            // multiplied by the period below.
-            A = HeaderLength + 8 + CodedPayload;
+            // Preamble plus the 4.25 sync symbols, the fixed 8 symbols and the payload symbols;
+            // these are symbol counts, multiplied by the period below.
+            A = HeaderLength + 4.25 + 8 + CodedPayload;
 
             _timeOnAir = SymbolPeriod * A;
             return TimeOnAir;
@@ -181,9 +181,8 @@ namespace SX1261_Calculator
             // so call this before any LoRa rate method.
             _tBit = 1.0 / RawDataRate;
 
-            // Mixes units as given: preamble and access address values are added directly as bit
-            // counts here.
-            _headerLength = PreambleLength + AccessAddress;
+            // Preamble and sync word are counted in bits, the access address in bytes.
+            _headerLength = PreambleLength + SyncWord + (AccessAddress * 8);
 
             // A header adds 9 bits; every byte field is converted to bits.
             _codedPayload = (HeaderValue == 1 ? 9 : 0) + (PayloadLength) * 8 + (CrcValue) * 8 + (PayloadVariable * 8) + (AddressByte * 8);

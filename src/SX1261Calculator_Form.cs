@@ -61,7 +61,7 @@ namespace SX1261_Calculator
             bool loRa = IsLoRa;
             _trame.InitialiseToFalse();
             _trame.Preamble = _trame.Header = _trame.Payload = _trame.Crc = true;
-            _trame.AccessAddress = _trame.AddressByte = _trame.PayloadVar = !loRa;
+            _trame.SyncWord = _trame.AddressByte = _trame.PayloadVar = !loRa;
             _trame.PreambleUnity = loRa ? "symbols" : "bits";
             _trame.HeaderUnity = loRa ? "on/off" : "on/off, 9 bits";
             _trame.CrcUnity = loRa ? "on/off" : "bytes";
@@ -71,7 +71,7 @@ namespace SX1261_Calculator
             checkBoxCrc.Text = labelCrc.Text = $"CRC ({_trame.CrcUnity})";
 
             labelPreamble.Visible = textBoxPreamble.Visible = _trame.Preamble;
-            labelSyncWord.Visible = textBoxSyncWord.Visible = _trame.AccessAddress;
+            labelSyncWord.Visible = textBoxSyncWord.Visible = _trame.SyncWord;
             checkBoxHeader.Visible = _trame.Header;
             checkBoxAddressByte.Visible = _trame.AddressByte;
             checkBoxPayloadVar.Visible = _trame.PayloadVar;
@@ -103,7 +103,7 @@ namespace SX1261_Calculator
                 || !TryRead(textBoxTxPower, labelTxPower, out txPower))
                 return;
             if (!loRa && (!TryRead(textBoxBitRate, labelBitRate, out bitRate)
-                || !TryRead(textBoxSyncWord, labelSyncWord, out _trame.AccessAddressSize)
+                || !TryRead(textBoxSyncWord, labelSyncWord, out _trame.SyncWordSize)
                 || !TryRead(textBoxCrc, labelCrc, out _trame.CrcSize)
                 || !TryRead(textBoxSensitivity, labelSensitivity, out sensitivity)))
                 return;

@@ -212,7 +212,7 @@ namespace SX1261_Calculator
             _lora_BW_SF_Sensitivity_Value.Add(new KeyValuePair<double, KeyValuePair<double, double>>(62.5, new KeyValuePair<double, double>(9, -133.0)));
             // Searching by spreading factor must match the whole bandwidth and factor pair, since
             // each factor appears once for every bandwidth.
-            _lora_BW_SF_Sensitivity_Value.Add(new KeyValuePair<double, KeyValuePair<double, double>>(62.5, new KeyValuePair<double, double>(10, -132.0)));
+            _lora_BW_SF_Sensitivity_Value.Add(new KeyValuePair<double, KeyValuePair<double, double>>(62.5, new KeyValuePair<double, double>(10, -135.0)));
             _lora_BW_SF_Sensitivity_Value.Add(new KeyValuePair<double, KeyValuePair<double, double>>(62.5, new KeyValuePair<double, double>(11, -137.5)));
             _lora_BW_SF_Sensitivity_Value.Add(new KeyValuePair<double, KeyValuePair<double, double>>(62.5, new KeyValuePair<double, double>(12, -140.0)));
             //Bw 125

@@ -48,7 +48,7 @@ namespace SX1261_Calculator
         public void LoRaShortPayload_IsClampedAtZero()
         {
             Calculator calculator = LoRa(12, 0, 0, 0, 1);
-            Assert.Equal(32.768 * 16, calculator.calculLoRaTimeOnAir(), 9);
+            Assert.Equal(32.768 * 20.25, calculator.calculLoRaTimeOnAir(), 9);
             Assert.Equal(0, calculator.CodedPayload);
         }
 
@@ -60,9 +60,20 @@ namespace SX1261_Calculator
         [InlineData(0, 1, 8)]
         public void GfskCodedPayload_CountsHeaderAndAddressByte(double header, double addressByte, double expected)
         {
-            Calculator calculator = new Calculator(0, 50000, 0, 0, 0, 32, 0, 32, 0, 0, header, 14, 0, -104, 0, 0, addressByte);
+            Calculator calculator = new Calculator(0, 50000, 0, 0, 0, 32, 32, 0, 0, 0, header, 14, 0, -104, 0, 0, addressByte);
             calculator.calculGFSKTimeOnAir();
             Assert.Equal(expected, calculator.CodedPayload);
+        }
+
+        /// <summary>
+        /// The GFSK header counts the preamble and sync word in bits and the access address in bytes.
+        /// </summary>
+        [Fact]
+        public void GfskHeaderLength_CountsSyncWordBitsAndAccessAddressBytes()
+        {
+            Calculator calculator = new Calculator(0, 50000, 0, 0, 0, 32, 16, 4, 0, 0, 0, 14, 0, -104, 0);
+            calculator.calculGFSKTimeOnAir();
+            Assert.Equal(80, calculator.HeaderLength);
         }
 
         #endregion Methods

@@ -88,13 +88,13 @@ namespace SX1261_Calculator
             Get<CheckBox>("checkBoxCrc").Checked = true;
             Fill("textBoxPreamble", "8", "textBoxPayload", "10", "textBoxTxPower", "14");
 
-            Assert.Equal("Symbol period: 1,024 ms\nHeader length: 8 symbols\nCoded payload: 20 symbols\nTime on air: 36,864 ms\n"
+            Assert.Equal("Symbol period: 1,024 ms\nHeader length: 8 symbols\nCoded payload: 20 symbols\nTime on air: 41,216 ms\n"
                 + "Raw data rate: 6835,9375 bit/s\nEffective data rate: 5468,75 bit/s\nSensitivity: -123 dBm\nLink budget: 137 dB\n"
                 + "Tolerated frequency offset: 30 kHz", Calculate());
         }
 
         /// <summary>
-        /// The GFSK example: the typed sync word is counted as access address bits and the time shown in ms.
+        /// The GFSK example: the typed sync word is counted in bits and the time shown in ms.
         /// </summary>
         [Fact]
         public void Gfsk_Example_ShowsCalculatorFigures()
