@@ -98,7 +98,7 @@ namespace SX1261_Calculator
         public double calculLoRaHeaderLength()
         {
             // Spreading factors of 6 or less add two extra preamble symbols.
-            double additionalHeaderLength = Convert.ToDouble(SpreadingFactor <= 6.0 ? 2 : 0);
+            double additionalHeaderLength = SpreadingFactor <= 6.0 ? 2.0 : 0.0;
             return PreambleLength + additionalHeaderLength;
         }
 
@@ -110,7 +110,7 @@ namespace SX1261_Calculator
         {
             // Stored in milliseconds, so TimeOnAir is in milliseconds too; the raw-rate methods
             // recompute the period in seconds instead.
-            _symbolPeriod = (calculLoRaSymbolPeriod() * 1000);
+            _symbolPeriod = calculLoRaSymbolPeriod() * 1000;
 
             double A = 0.0;
 
@@ -185,7 +185,7 @@ namespace SX1261_Calculator
             _headerLength = PreambleLength + SyncWord + (AccessAddress * 8);
 
             // A header adds 9 bits; every byte field is converted to bits.
-            _codedPayload = (HeaderValue == 1 ? 9 : 0) + (PayloadLength) * 8 + (CrcValue) * 8 + (PayloadVariable * 8) + (AddressByte * 8);
+            _codedPayload = (HeaderValue == 1 ? 9 : 0) + PayloadLength * 8 + CrcValue * 8 + (PayloadVariable * 8) + (AddressByte * 8);
 
             _timeOnAir = TBit * (HeaderLength + CodedPayload);
 
@@ -198,7 +198,7 @@ namespace SX1261_Calculator
         /// <returns>Tolerated Frequency Offset</returns>
         public double calculGFSKToleratedFrequencyOffset()
         {
-            _toleratedFrequencyOffset = (0);
+            _toleratedFrequencyOffset = 0;
             return ToleratedFrequencyOffset;
         }
 
