@@ -112,8 +112,6 @@ namespace SX1261_Calculator
             // recompute the period in seconds instead.
             _symbolPeriod = calculLoRaSymbolPeriod() * 1000;
 
-            double A = 0.0;
-
             // Header and CRC flags count only when exactly 1; any other value is treated as off.
             double m_H = (HeaderValue == 1) ? 20 : 0;
             // Adds 8 for every spreading factor above 6, independent of the low-data-rate flag.
@@ -139,9 +137,9 @@ namespace SX1261_Calculator
 
             // Preamble plus the 4.25 sync symbols, the fixed 8 symbols and the payload symbols;
             // these are symbol counts, multiplied by the period below.
-            A = HeaderLength + 4.25 + 8 + CodedPayload;
+            double symbolCount = HeaderLength + 4.25 + 8 + CodedPayload;
 
-            _timeOnAir = SymbolPeriod * A;
+            _timeOnAir = SymbolPeriod * symbolCount;
             return TimeOnAir;
         }
 
@@ -151,11 +149,10 @@ namespace SX1261_Calculator
         /// <returns>Raw DataRate</returns>
         public double calculLoRaRawDataRate()
         {
-            double symbolPeriods = calculLoRaSymbolPeriod();
             // Uses the period in seconds, so the result is bits per second; this overwrites the
             // GFSK bit rate passed to the constructor. Example: SF7 at 125000 Hz gives 7 /
             // 0.001024 = about 6836 bit/s.
-            _rawDataRate = SpreadingFactor / symbolPeriods;
+            _rawDataRate = SpreadingFactor / calculLoRaSymbolPeriod();
             return RawDataRate;
         }
 
