@@ -128,10 +128,10 @@ namespace SX1261_Calculator
 
             // Whole blocks of 4*SF bits only; 96 / 28 rounds up to 4. With low data rate on, the
             // divisor uses SF-2, giving more blocks.
-            double frac = Math.Ceiling(num / den);
+            double blockCount = Math.Ceiling(num / den);
             // Each block takes 4 + CodingRate symbols; with CodingRate 1 the 4 blocks above become
             // 20 symbols.
-            _codedPayload = frac * (CodingRate + 4.0);
+            _codedPayload = blockCount * (CodingRate + 4.0);
 
             _headerLength = calculLoRaHeaderLength();
 
