@@ -269,8 +269,7 @@ namespace SX1261_Calculator
             _gfsk_BW_value.Add(19.5);
             _gfsk_BW_value.Add(23.4);
             _gfsk_BW_value.Add(29.3);
-            // The d suffix only marks the literal as a double, so 39d is the same as 39.0.
-            _gfsk_BW_value.Add(39d);
+            _gfsk_BW_value.Add(39.0);
             _gfsk_BW_value.Add(46.9);
             _gfsk_BW_value.Add(58.6);
             _gfsk_BW_value.Add(78.2);
