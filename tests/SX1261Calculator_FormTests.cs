@@ -8,7 +8,7 @@ using Xunit;
 namespace SX1261_Calculator
 {
     /// <summary>
-    /// The jobs through the main window, built and shown as <c>Program.Main</c> does.
+    /// The LoRa and GFSK calculations through the main window, built and shown as <c>Program.Main</c> does.
     /// </summary>
     public class SX1261Calculator_FormTests : IDisposable
     {
