@@ -14,6 +14,9 @@ namespace SX1261_Calculator
     {
         #region Fields
 
+        /// <summary>
+        /// The window under test, shown so that its button clicks run.
+        /// </summary>
         private readonly SX1261Calculator_Form _form;
 
         #endregion Fields
@@ -41,14 +44,23 @@ namespace SX1261_Calculator
         /// </summary>
         public void Dispose() => _form.Dispose();
 
+        /// <summary>
+        /// The window's control of that name.
+        /// </summary>
         private T Get<T>(string name) where T : Control => (T)_form.Controls.Find(name, true).Single();
 
+        /// <summary>
+        /// Types each text into the text box named before it.
+        /// </summary>
         private void Fill(params string[] namesAndTexts)
         {
             for (int i = 0; i < namesAndTexts.Length; i += 2)
                 Get<TextBox>(namesAndTexts[i]).Text = namesAndTexts[i + 1];
         }
 
+        /// <summary>
+        /// Clicks Calculate and returns the results label's text.
+        /// </summary>
         private string Calculate()
         {
             Get<Button>("buttonCalculate").PerformClick();
